@@ -106,6 +106,9 @@ namespace UnityEngine
 
         internal static IReadOnlyDictionary<string, string> All => Values;
 
+        /// <summary>A new run reads the file again.</summary>
+        internal static void Forget() => values = null;
+
         public static string GetString(string key) => Values.TryGetValue(key, out string value) ? value : "";
 
         public static void SetString(string key, string value) => Values[key] = value;

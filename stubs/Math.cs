@@ -43,8 +43,6 @@ namespace UnityEngine
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
-
-        public override string ToString() => $"({x:0.###}, {y:0.###}, {z:0.###})";
     }
 
     public struct Quaternion
@@ -116,8 +114,6 @@ namespace UnityEngine
             float s = q.w / n;
             return u * (2 * Vector3.Dot(u, v)) + v * (s * s - Vector3.Dot(u, u)) + Vector3.Cross(u, v) * (2 * s);
         }
-
-        public override string ToString() => $"({x:0.####}, {y:0.####}, {z:0.####}, {w:0.####})";
     }
 
     public struct Color
@@ -128,8 +124,6 @@ namespace UnityEngine
         public float a;
 
         public Color(float r, float g, float b) { this.r = r; this.g = g; this.b = b; a = 1; }
-
-        public override string ToString() => $"({r:0.###}, {g:0.###}, {b:0.###})";
     }
 
     public struct Rect
@@ -145,8 +139,6 @@ namespace UnityEngine
         public float yMax => y + height;
 
         public bool Contains(Vector2 point) => point.x >= x && point.x < x + width && point.y >= y && point.y < y + height;
-
-        public override string ToString() => $"({x:0.#}, {y:0.#}, {width:0.#}, {height:0.#})";
     }
 
     public static class Mathf

@@ -35,9 +35,11 @@ namespace UnityEngine
 
         public void SetActive(bool value) => active = value;
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component, new() => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type componentType)
         {
-            T component = new T();
+            Component component = (Component)Activator.CreateInstance(componentType);
             component.gameObject = this;
             components.Add(component);
             if (component is MonoBehaviour behaviour) Player.behaviours.Add(behaviour);

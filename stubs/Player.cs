@@ -42,6 +42,7 @@ namespace UnityEngine
             touchStarts.Clear(); drawn.Clear(); log.Clear();
             Input.current = new Touch[0]; Input.held.Clear(); Input.pressed.Clear();
             Time.time = 0; frame = 0; quit = false;
+            PlayerPrefs.Forget();
         }
 
         /// <summary>Awake, Main and OnEnable for every behaviour on an active object that has not had them yet.</summary>
@@ -151,7 +152,7 @@ namespace UnityEngine
             return false;
         }
 
-        static string F(float v) => (Math.Round(v, 3) + 0.0).ToString("0.###", CultureInfo.InvariantCulture);
+        static string F(float v) => (Math.Round(v, 4) + 0.0).ToString("0.####", CultureInfo.InvariantCulture);
 
         static string Show(Rect r) => $"({F(r.x)}, {F(r.y)}, {F(r.width)}, {F(r.height)})";
 
@@ -180,14 +181,16 @@ namespace UnityEngine
                     string key = o.name + "/" + c.GetType().Name;
                     if (c is Transform t)
                     {
-                        state[o.name + ".localPosition"] = t.localPosition.ToString();
-                        state[o.name + ".localRotation"] = t.localRotation.ToString();
+                        Vector3 p = t.localPosition;
+                        Quaternion q = t.localRotation;
+                        state[o.name + ".localPosition"] = $"({F(p.x)}, {F(p.y)}, {F(p.z)})";
+                        state[o.name + ".localRotation"] = $"({F(q.x)}, {F(q.y)}, {F(q.z)}, {F(q.w)})";
                         continue;
                     }
                     if (c is Behaviour b) state[key + ".enabled"] = b.enabled.ToString();
                     if (c is Renderer r) state[key + ".enabled"] = r.enabled.ToString();
                     if (c is GUITexture g) { state[key + ".texture"] = g.texture?.name; state[key + ".pixelInset"] = Show(g.pixelInset); }
-                    if (c is Light l) { state[key + ".intensity"] = F(l.intensity); state[key + ".color"] = l.color.ToString(); }
+                    if (c is Light l) { state[key + ".intensity"] = F(l.intensity); state[key + ".color"] = $"({F(l.color.r)}, {F(l.color.g)}, {F(l.color.b)})"; }
                     if (c is Camera cam) state[key + ".fieldOfView"] = F(cam.fieldOfView);
                     if (c is AudioSource a) state[key + ".timesPlayed"] = a.timesPlayed.ToString();
                     if (!(c is MonoBehaviour)) continue;
