@@ -92,16 +92,16 @@ public static class Scene
         foreach (var (side, s) in new[] { ("_L", 1f), ("_R", -1f) })
         {
             string e = side + f;
-            Bone(figure, "Collar" + e, "AbsUpper" + f, 0.08f * s, 0.5f);
-            Bone(figure, "UpperArm" + e, "Collar" + e, 0.18f * s, 0.48f);
-            Bone(figure, "UpperArmLower" + e, "UpperArm" + e, 0.2f * s, 0.38f, pickable: false);
-            Bone(figure, "LowerArm" + e, "UpperArmLower" + e, 0.22f * s, 0.28f);
-            Bone(figure, "LowerArmLower" + e, "LowerArm" + e, 0.24f * s, 0.18f, pickable: false);
-            Bone(figure, "Hand" + e, "LowerArmLower" + e, 0.26f * s, 0.08f);
+            Bone(figure, "Collar" + e, "AbsUpper" + f, 0.06f * s, 0.5f);
+            Bone(figure, "UpperArm" + e, "Collar" + e, 0.13f * s, 0.48f);
+            Bone(figure, "UpperArmLower" + e, "UpperArm" + e, 0.15f * s, 0.38f, pickable: false);
+            Bone(figure, "LowerArm" + e, "UpperArmLower" + e, 0.17f * s, 0.28f);
+            Bone(figure, "LowerArmLower" + e, "LowerArm" + e, 0.18f * s, 0.18f, pickable: false);
+            Bone(figure, "Hand" + e, "LowerArmLower" + e, 0.2f * s, 0.08f);
             string[] fingers = { "Index", "Middle", "Ring", "Pinky", "Thumb" };
             for (int i = 0; i < fingers.Length; i++)
             {
-                float x = (0.22f + 0.04f * i) * s;
+                float x = (0.16f + 0.03f * i) * s;
                 Bone(figure, "Hand" + fingers[i] + "1" + e, "Hand" + e, x, -0.02f, 0.012f);
                 Bone(figure, "Hand" + fingers[i] + "2" + e, "Hand" + fingers[i] + "1" + e, x, -0.06f, pickable: false);
                 Bone(figure, "Hand" + fingers[i] + "3" + e, "Hand" + fingers[i] + "2" + e, x, -0.09f, pickable: false);

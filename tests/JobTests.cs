@@ -87,12 +87,17 @@ public class JobTests
     }
 
     [Fact]
-    public void Loading_a_slot_restores_the_pose_and_the_body_type()
+    public void Loading_a_slot_restores_the_pose_camera_light_and_body_type()
     {
-        App app = new App().Do("pick Head", "hold UpAndDownJoy 0 40 10", "tap BodyFatIcon", "tap SavePoseIcon", "tap Empty", "tap SavePoseIcon");
-        Quaternion saved = Bone("Head").rotation;
-        app.Do("tap ResetPoseIcon", "tap BodyDefaultIcon", "tap LoadPoseIcon", "tap Male Pose 0");
-        Near(saved, Bone("Head").rotation);
+        App app = new App().Do("drag 540 700 100 0 10", "pick Head", "hold UpAndDownJoy 0 40 10", "tap BodyFatIcon",
+            "tap LightSourceOneIcon", "tap 40 448", "tap LightSourceOneIcon", "tap SavePoseIcon", "tap Empty", "tap SavePoseIcon");
+        Quaternion head = Bone("Head").rotation, camera = Bone("MainCamera").rotation;
+        app.Do("tap BullsEyeIcon", "tap ResetPoseIcon", "tap BodyDefaultIcon", "tap LightSourceOneIcon", "tap Reset\\nIntensity", "tap LightSourceOneIcon");
+        Assert.Equal(1.19f, Get<Light>("Light1").intensity, 3);
+        app.Do("tap LoadPoseIcon", "tap Male Pose 0");
+        Near(head, Bone("Head").rotation);
+        Near(camera, Bone("MainCamera").rotation);
+        Assert.Equal(0.75f, Get<Light>("Light1").intensity, 3);
         Assert.True(Get<SkinnedMeshRenderer>("MaleBodyFat").enabled);
         Assert.False(Get<SkinnedMeshRenderer>("MaleBodyDefault").enabled);
         Assert.Equal("cubeGuideFatOnTexture", Texture("BodyFatIcon"));
