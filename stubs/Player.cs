@@ -154,7 +154,7 @@ namespace UnityEngine
 
         static string F(float v) => (Math.Round(v, 4) + 0.0).ToString("0.####", CultureInfo.InvariantCulture);
 
-        static string Show(Rect r) => $"({F(r.x)}, {F(r.y)}, {F(r.width)}, {F(r.height)})";
+        static string Show(Rect r) => FormattableString.Invariant($"({r.x:0.#}, {r.y:0.#}, {r.width:0.#}, {r.height:0.#})");
 
         /// <summary>The text form of the screen: the visible icons, then the GUI drawn in the last frame.</summary>
         public static List<string> ScreenText()
