@@ -300,9 +300,4 @@ public static class Scene
             field.SetValue(script, value);
         }
     }
-
-    /// <summary>The public reference fields still empty after wiring, for checking the scene.</summary>
-    public static IEnumerable<string> Unwired() => scripts.SelectMany(s => s.script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public)
-        .Where(f => !f.FieldType.IsValueType && f.FieldType != typeof(string) && f.GetValue(s.script) == null)
-        .Select(f => s.script.GetType().Name + "." + f.Name));
 }
