@@ -36,9 +36,9 @@ public class Host
     static void Press(Vector2 at, Vector2 step, int frames)
     {
         Player.Frame(new[] { Finger(0, at, Vector2.zero, TouchPhase.Began) });
+        bool moving = step.x != 0 || step.y != 0;
         for (int i = 0; i < frames; i++)
         {
-            bool moving = step.x != 0 || step.y != 0;
             at += step;
             Player.Frame(new[] { Finger(0, at, step, moving ? TouchPhase.Moved : TouchPhase.Stationary) });
         }
@@ -78,25 +78,20 @@ public class Host
         Player.log.Clear();
         switch (w[0])
         {
-            case "tap": Press(Target(w.Skip(1).ToArray()), Vector2.zero, 0); Idle(1); break;
-            case "pick": Press(BonePoint(w[1]), Vector2.zero, 0); Idle(1); break;
-            case "hold":
-                Press(Centre(IconRect(w[1])) + new Vector2(Num(w[2]), Num(w[3])), Vector2.zero, (int)Num(w[4]));
-                Idle(1);
-                break;
+            case "tap": Press(Target(w.Skip(1).ToArray()), Vector2.zero, 0); break;
+            case "pick": Press(BonePoint(w[1]), Vector2.zero, 0); break;
+            case "hold": Press(Centre(IconRect(w[1])) + new Vector2(Num(w[2]), Num(w[3])), Vector2.zero, (int)Num(w[4])); break;
             case "drag":
                 int dragFrames = (int)Num(w[5]);
                 Press(new Vector2(Num(w[1]), Num(w[2])), new Vector2(Num(w[3]) / dragFrames, Num(w[4]) / dragFrames), dragFrames);
-                Idle(1);
                 break;
-            case "pinch": Pinch(new Vector2(Num(w[1]), Num(w[2])), Num(w[3]), (int)Num(w[4])); Idle(1); break;
-            case "key":
-                Player.Frame(new Touch[0], (KeyCode)Enum.Parse(typeof(KeyCode), w[1]));
-                Idle(1);
-                break;
-            case "wait": Idle((int)Num(w[1])); break;
+            case "pinch": Pinch(new Vector2(Num(w[1]), Num(w[2])), Num(w[3]), (int)Num(w[4])); break;
+            case "key": Player.Frame(new Touch[0], (KeyCode)Enum.Parse(typeof(KeyCode), w[1])); break;
+            case "wait": Idle((int)Num(w[1]) - 1); break;
             default: throw new ArgumentException("unknown command " + w[0]);
         }
+        // One frame with no input after each command, so what is printed is the settled state.
+        Idle(1);
         return Report();
     }
 
