@@ -234,21 +234,17 @@ public partial class loadpose : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Writes x, y, z, then w. Each component is assigned to the transform and then read back
-	/// before the next one is set, so each step starts from the transform's current rotation rather
-	/// than from a local copy. All four values are divided by the same divisor.
+	/// Writes x, y, z, then w into one local copy, so the transform's normalisation of each partial
+	/// assignment never feeds the next component. All four values are divided by the same divisor.
 	/// </summary>
 	private void SetRotation( Transform target, string keyX, string keyY, string keyZ, string keyW, float divisor ){
 		Quaternion rotation = target.rotation;
 		rotation.x = LoadFloat(keyX) / divisor;
 		target.rotation = rotation;
-		rotation = target.rotation;
 		rotation.y = LoadFloat(keyY) / divisor;
 		target.rotation = rotation;
-		rotation = target.rotation;
 		rotation.z = LoadFloat(keyZ) / divisor;
 		target.rotation = rotation;
-		rotation = target.rotation;
 		rotation.w = LoadFloat(keyW) / divisor;
 		target.rotation = rotation;
 	}

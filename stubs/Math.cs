@@ -94,7 +94,8 @@ namespace UnityEngine
             return new Quaternion((f.x + r.z) / t, (f.y + u.z) / t, t / 4, (r.y - u.x) / t);
         }
 
-        /// <summary>Also right for quaternions that were stored unnormalised (the engine keeps what it is given).</summary>
+        public Quaternion normalized { get { float n = (float)Math.Sqrt(x * x + y * y + z * z + w * w); return n > 1e-9f ? new Quaternion(x / n, y / n, z / n, w / n) : identity; } }
+
         public static Quaternion Inverse(Quaternion q)
         {
             float n = q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w;

@@ -142,11 +142,11 @@ namespace UnityEngine
             set => localPosition = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * (value - parentTransform.position);
         }
 
-        /// <summary>Kept as given, unnormalised, as loadpose writes it one component at a time.</summary>
+        /// <summary>Normalised on assignment, as the engine does.</summary>
         public Quaternion rotation
         {
             get => parentTransform == null ? localRotation : parentTransform.rotation * localRotation;
-            set => localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
+            set => localRotation = parentTransform == null ? value.normalized : Quaternion.Inverse(parentTransform.rotation) * value.normalized;
         }
 
         /// <summary>Turns about the local axes.</summary>

@@ -71,13 +71,14 @@ public class RuleTests
     }
 
     [Fact]
-    public void An_old_slot_without_the_new_arm_flag_loads_a_tenth_on_the_upper_arm_and_the_rest_below()
+    public void An_old_slot_without_the_new_arm_flag_loads_the_upper_arm_keys_into_both_segments()
     {
         App app = PoseAndSave(new App());
         Quaternion upper = Bone("UpperArm_L").rotation;
         PlayerPrefs.SetString("MalePoseSavedNewUpperLowerArm", "FALSE");
         app.Do("tap ResetPoseIcon", "tap LoadPoseIcon", "tap Male Pose 0");
-        Near(new Quaternion(upper.x / 10, upper.y / 10, upper.z / 10, upper.w / 10), Bone("UpperArm_L").rotation);
+        // The tenth the upper arm's components are divided by goes when the rotation is normalised.
+        Near(upper, Bone("UpperArm_L").rotation);
         Near(upper, Bone("UpperArmLower_L").rotation);
     }
 
