@@ -32,7 +32,7 @@ public class Host
         for (int i = 0; i < frames && !Player.HasQuit; i++) Player.Frame(new Touch[0]);
     }
 
-    /// <summary>One finger: down at a point, held or moved for some frames, then lifted.</summary>
+    /// <summary>One finger: down at a point, held or moved for some frames, then lifted (a moving finger with its last step, as in a flick).</summary>
     static void Press(Vector2 at, Vector2 step, int frames)
     {
         Player.Frame(new[] { Finger(0, at, Vector2.zero, TouchPhase.Began) });
@@ -42,7 +42,7 @@ public class Host
             at += step;
             Player.Frame(new[] { Finger(0, at, step, moving ? TouchPhase.Moved : TouchPhase.Stationary) });
         }
-        Player.Frame(new[] { Finger(0, at, Vector2.zero, TouchPhase.Ended) });
+        Player.Frame(new[] { Finger(0, at, step, TouchPhase.Ended) });
     }
 
     static Vector2 Centre(Rect r) => new Vector2(r.x + r.width / 2, r.y + r.height / 2);

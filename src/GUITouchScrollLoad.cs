@@ -48,7 +48,7 @@ public class GUITouchScrollLoad : MonoBehaviour {
 				// the release speed.
 				float v = Mathf.Lerp(scrollVelocity, 0, t);
 				scrollPosition.y += v * Time.deltaTime;
-				if (t >= inertiaDuration) scrollVelocity = 0;
+				if (t >= 1) scrollVelocity = 0;
 			}
 		} else {
 			Touch touch = Input.touches[0];

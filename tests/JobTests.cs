@@ -101,6 +101,9 @@ public class JobTests
         Assert.True(Get<SkinnedMeshRenderer>("MaleBodyFat").enabled);
         Assert.False(Get<SkinnedMeshRenderer>("MaleBodyDefault").enabled);
         Assert.Equal("cubeGuideFatOnTexture", Texture("BodyFatIcon"));
+        // A flick: 120 px dragged, then the 720 px/s it is let go at eases to zero over 0.5 s, 180 px more.
+        app.Do("drag 950 900 0 120 10", "wait 60");
+        Assert.InRange(Get<GUITouchScrollLoad>("LoadPoseList").scrollPosition.y, 290, 300);
         app.Do("tap LoadPoseIcon");
         Assert.Empty(Drawn("window"));
     }
