@@ -40,7 +40,7 @@ public void Update () {
 	           t /= inertiaDuration;
 	           float velocity = Mathf.Lerp(scrollVelocity, 0, t); 
 	           scrollPosition.y += velocity * Time.deltaTime;
-	           if (t >= inertiaDuration)
+	           if (t >= 1)
 	              scrollVelocity = 0;
 	        }
       	}
@@ -91,7 +91,7 @@ public void OnGUI(){
 public void DoWindow (int windowID) {
     Vector2 scrollViewSize = new  Vector2(windowRect.width - (2 * listMargin.x), windowRect.height - (2 * listMargin.y));
     Rect scrollRect = new Rect(listMargin.x, listMargin.y, scrollViewSize.x, scrollViewSize.y);
-    Rect scrollContentSize = new Rect(0, 0, rowSize.x, numRows * rowSize.y);
+    Rect scrollContentSize = new Rect(0, 0, rowSize.x, (numRows + 1) * rowSize.y);
     
     
     scrollPosition = GUI.BeginScrollView(scrollRect, scrollPosition, scrollContentSize, false, false);
@@ -126,7 +126,7 @@ public void DoWindow (int windowID) {
 		touchY += scrollPosition.y;
 		touchY -= windowMargin.y;
 		touchY -= listMargin.y;
-		rowIndex = (int)(touchY / rowSize.y);
+		rowIndex = Mathf.FloorToInt(touchY / rowSize.y);
 		rowIndex = Mathf.Min(rowIndex, numRows);
 		return rowIndex;
 		}

@@ -39,7 +39,7 @@ public void Update () {
 	           t /= inertiaDuration;
 	           float velocity = Mathf.Lerp(scrollVelocity, 0, t); 
 	           scrollPosition.y += velocity * Time.deltaTime;
-	           if (t >= inertiaDuration)
+	           if (t >= 1)
 	              scrollVelocity = 0;
 	        }
       	}
@@ -104,7 +104,7 @@ public void DoWindow (int windowID) {
     Rect scrollRect = new Rect(listMargin.x, listMargin.y, scrollViewSize.x, scrollViewSize.y);
     // Row height comes from screen width, not rowSize.y, so 1080 px wide gives 108 px rows. The
     // loop and TouchToRowIndex must use the same height or touches land on the wrong row.
-    Rect scrollContentSize = new Rect(0, 0, rowSize.x, numRows * (Screen.width * 0.1f));
+    Rect scrollContentSize = new Rect(0, 0, rowSize.x, (numRows + 1) * (Screen.width * 0.1f));
     
     
     scrollPosition = GUI.BeginScrollView(scrollRect, scrollPosition, scrollContentSize, false, false);
@@ -166,9 +166,9 @@ public void DoWindow (int windowID) {
 		touchY += scrollPosition.y;
 		touchY -= windowMargin.y;
 		touchY -= listMargin.y;
-		// The cast truncates toward zero, so a touch up to one row above the list still gives row
-		// 0. The result is capped at numRows because rows 0..numRows are drawn.
-		rowIndex = (int)(touchY / (Screen.width * 0.1f));
+		// A touch above the list gives a negative row, which selects nothing. The result is capped
+		// at numRows because rows 0..numRows are drawn.
+		rowIndex = Mathf.FloorToInt(touchY / (Screen.width * 0.1f));
 		rowIndex = Mathf.Min(rowIndex, numRows);
 		return rowIndex;
 		}

@@ -43,7 +43,7 @@ public void Update () {
 	           t /= inertiaDuration;
 	           float velocity = Mathf.Lerp(scrollVelocity, 0, t); 
 	           scrollPosition.y += velocity * Time.deltaTime;
-	           if (t >= inertiaDuration)
+	           if (t >= 1)
 	              scrollVelocity = 0;
 	        }
       	}
@@ -191,7 +191,7 @@ public void DoWindow (int windowID) {
     Vector2 scrollViewSize = new  Vector2(windowRect.width - (2 * listMargin.x), windowRect.height - (2 * listMargin.y));
     Rect scrollRect = new Rect(listMargin.x, listMargin.y, scrollViewSize.x, scrollViewSize.y);
     // Rows use the same width-based height as TouchToRowIndex.
-    Rect scrollContentSize = new Rect(0, 0, rowSize.x, numRows * (Screen.width * 0.1f));
+    Rect scrollContentSize = new Rect(0, 0, rowSize.x, (numRows + 1) * (Screen.width * 0.1f));
     
     
     scrollPosition = GUI.BeginScrollView(scrollRect, scrollPosition, scrollContentSize, false, false);
@@ -249,7 +249,7 @@ public void DoWindow (int windowID) {
 		touchY += scrollPosition.y;
 		touchY -= windowMargin.y;
 		touchY -= listMargin.y;
-		rowIndex = (int)(touchY / (Screen.width * 0.1f));
+		rowIndex = Mathf.FloorToInt(touchY / (Screen.width * 0.1f));
 		rowIndex = Mathf.Min(rowIndex, numRows);
 		return rowIndex;
 		}

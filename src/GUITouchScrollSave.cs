@@ -73,10 +73,9 @@ public class GUITouchScrollSave : MonoBehaviour
                      float frameVelocity = Mathf.Lerp(scrollVelocity, 0, t);
                      scrollPosition.y +=  frameVelocity * Time.deltaTime;
                                   
-                     // Lerp clamps t at 1, so speed reaches zero once t hits 1; the stop test
-                     // compares t against inertiaDuration, so with 0.5 the coasting ends when t is
-                     // 0.5, at half speed.
-                     if(t >= inertiaDuration) scrollVelocity = 0.0f;
+                     // Lerp clamps t at 1, so speed reaches zero once t hits 1, and the coasting
+                     // ends there.
+                     if(t >= 1) scrollVelocity = 0.0f;
                  }
              }
           

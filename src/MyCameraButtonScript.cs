@@ -19,8 +19,13 @@ public class MyCameraButtonScript : MonoBehaviour
 
 	public virtual void Start()
 	{
-		// The handler is added on every Start and never removed.
+		// The handler is added on Start and removed in OnDestroy.
 		ScreenshotManager.ScreenshotFinishedSaving += new Action<string>(ScreenshotSaved);
+	}
+
+	public virtual void OnDestroy()
+	{
+		ScreenshotManager.ScreenshotFinishedSaving -= new Action<string>(ScreenshotSaved);
 	}
 
 	public virtual void Update()

@@ -149,6 +149,7 @@ namespace UnityEngine
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp(t, 0, 1);
         public static int Min(int a, int b) => a < b ? a : b;
+        public static int FloorToInt(float f) => (int)Math.Floor(f);
     }
 
     public struct Ray
