@@ -123,7 +123,7 @@ namespace UnityEngine
 
 namespace UnityEngine.UI
 {
-    /// <summary>Placeholder: loadpose.2.cs has an unused using of this namespace.</summary>
+    /// <summary>Placeholder: loadpose.LoadMale.cs has an unused using of this namespace.</summary>
     public static class Placeholder { }
 }
 
