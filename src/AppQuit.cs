@@ -28,7 +28,6 @@ public class AppQuit : MonoBehaviour {
  
     public virtual void OnGUI ()
     {
-        bool overwritePoseTest = true;
         GUI.skin = optionsSkin;
         GUIStyle style = GUI.skin.GetStyle("button");
         style.fontSize = (int)(Screen.width*0.03f);
@@ -37,7 +36,7 @@ public class AppQuit : MonoBehaviour {
         GUIStyle styleButton = GUI.skin.GetStyle("window");
         styleButton.fontSize = (int)(Screen.width*0.03f);
 
-        if(overwritePose == overwritePoseTest)
+        if(overwritePose)
         {
          
             windowRect2 = new Rect(Screen.width/4,Screen.height/4, Screen.width*0.45f,Screen.width *0.3f);

@@ -37,7 +37,6 @@ public class BasicLifeDrawingScript : MonoBehaviour {
     {
         // A single-touch Began on this object's own GUITexture toggles it, so multitouch and drags
         // are ignored.
-        bool IsTrue = true;
         if(Input.touchCount == 1)
         {
             Touch touch = Input.touches[0];
@@ -45,7 +44,7 @@ public class BasicLifeDrawingScript : MonoBehaviour {
             {
                 if(guiTexture.HitTest(touch.position))
                 {   
-                    if(IsUp == IsTrue)
+                    if(IsUp)
                     {
                         // Turning off clears the main texture on both materials and sets every
                         // icon to its off image.

@@ -21,8 +21,6 @@ public class CubeGuides1 : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         // Only a single-finger tap that has just begun counts, so a held finger toggles once, not
         // every frame, and two-finger gestures are ignored.
         if (Input.touchCount == 1)
@@ -35,14 +33,14 @@ public class CubeGuides1 : MonoBehaviour
                 {
                     // IsUp starts false, so the first tap turns the guides on; the icon texture is
                     // kept in step with IsUp in both branches.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
-                        if (SkinnedMeshMaterialM.enabled == isTrue)
+                        if (SkinnedMeshMaterialM.enabled)
                         {
                             SkinnedMeshMaterialM.enabled = false;
                         }
 
-                        if (SkinnedMeshMaterialF.enabled == isTrue)
+                        if (SkinnedMeshMaterialF.enabled)
                         {
                             SkinnedMeshMaterialF.enabled = false;
                         }

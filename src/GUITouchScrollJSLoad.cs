@@ -99,7 +99,6 @@ public void OnGUI(){
     }
 
 public void DoWindow (int windowID) {
-	bool nYes = true;
     Vector2 scrollViewSize = new  Vector2(windowRect.width - (2 * listMargin.x), windowRect.height - (2 * listMargin.y));
     Rect scrollRect = new Rect(listMargin.x, listMargin.y, scrollViewSize.x, scrollViewSize.y);
     // Row height comes from screen width, not rowSize.y, so 1080 px wide gives 108 px rows. The
@@ -124,14 +123,14 @@ public void DoWindow (int windowID) {
       		theString = i.ToString(); 
       	
       	// If neither figure object is active, the label stays blank.
-      	if (objectToMoveMale.activeSelf == nYes)
+      	if (objectToMoveMale.activeSelf)
       	{
       		if (PlayerPrefs.GetString("MalePoseSaved" + theString) == "TRUE")
       			strName = "Male Pose " + i;
       		else
       			strName = "Empty " + i;
       	}
-      	else if(objectToMoveFemale.activeSelf == nYes)
+      	else if(objectToMoveFemale.activeSelf)
       	{
       		if (PlayerPrefs.GetString("FemalePoseSaved" + theString) == "TRUE")
       			strName = "Female Pose " + i;

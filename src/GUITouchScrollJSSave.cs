@@ -30,7 +30,6 @@ public class GUITouchScrollJSSave : MonoBehaviour {
 /// prompt asks about.
 /// </summary>
 public void Update () {
-	bool nYes = true;
 	if(!overwritePose)
 	{
       	if (Input.touchCount != 1)
@@ -76,7 +75,7 @@ public void Update () {
 	        		// are read whenever the male object is inactive.
 	        		if (selected == 0)
 	        		{
-						if (objectToMoveMale.activeSelf == nYes)
+						if (objectToMoveMale.activeSelf)
 						{ 
 							if (PlayerPrefs.GetString("MalePoseSaved") == "TRUE")	
 							{
@@ -101,7 +100,7 @@ public void Update () {
 	        		}
 	        		else
 	        		{
-						if (objectToMoveMale.activeSelf == nYes)
+						if (objectToMoveMale.activeSelf)
 						{ 
 							// Slot numbers here must match the suffixes DoWindow reads, or the
 							// prompt and the labels disagree.
@@ -138,13 +137,12 @@ public void Update () {
 }
 
 public void OnGUI(){
-	bool nYes = true; 
 	GUI.skin = optionsSkin;
 	GUIStyle myStyle = GUI.skin.GetStyle("button");
 	myStyle.fontSize = (int)(Screen.width * 0.03f);
 	
 	// Only one window shows at a time: the prompt replaces the list. Each window has its own ID.
-	if(overwritePose == nYes)
+	if(overwritePose)
 	{
 		// Sized from screen width like its buttons: 1080 px wide gives a 486 x 324 prompt.
 		windowRect2 = new Rect (Screen.width / 4, Screen.height / 4, Screen.width * 0.45f, Screen.width * 0.3f);
@@ -187,7 +185,6 @@ public void DoMyWindow (int windowID) {
 }
 
 public void DoWindow (int windowID) {
-	bool nYes = true;
     Vector2 scrollViewSize = new  Vector2(windowRect.width - (2 * listMargin.x), windowRect.height - (2 * listMargin.y));
     Rect scrollRect = new Rect(listMargin.x, listMargin.y, scrollViewSize.x, scrollViewSize.y);
     // Rows use the same width-based height as TouchToRowIndex.
@@ -209,7 +206,7 @@ public void DoWindow (int windowID) {
       	else
       		theString = i.ToString();
       	
-      	if (objectToMoveMale.activeSelf == nYes)
+      	if (objectToMoveMale.activeSelf)
       	{
       		if (PlayerPrefs.GetString("MalePoseSaved" + theString) == "TRUE")
       			strName = "Male Pose " + i;

@@ -112,11 +112,10 @@ public class GUITouchScrollLoad : MonoBehaviour {
         // number of buttons drawn or the lower rows cannot be scrolled into view.
         Rect myButtonRect = new Rect(0, 0, scrollViewSize.x, 0.1f * Screen.width);
 
-        bool malePoseObjectActive = true;
 
         // The male list wins if both figures are active. If neither is active, the scroll view
         // opens with no rows in it.
-        if (objectToMoveMale.activeSelf == malePoseObjectActive) {    
+        if (objectToMoveMale.activeSelf) {    
             // Slot 0 uses the bare key with no number suffix and passes an empty string to
             // LoadPose. Only the exact string "TRUE" marks a slot as saved; a missing key reads as
             // an empty string and shows "Empty ".
@@ -182,7 +181,7 @@ public class GUITouchScrollLoad : MonoBehaviour {
 			if (PlayerPrefs.GetString("MalePoseSaved19") == "TRUE") buttonText = "Male Pose 19"; else buttonText = "Empty ";
                 if (GUI.Button(myButtonRect, buttonText)) loadPoseScript.LoadPose("19");
         }
-        else if (objectToMoveFemale.activeSelf == malePoseObjectActive) {
+        else if (objectToMoveFemale.activeSelf) {
 			// The female slots follow the male key scheme with a "Female" prefix. They pass the
 			// same suffixes, so LoadPose receives no sign of which figure is active.
 			if (PlayerPrefs.GetString("FemalePoseSaved") == "TRUE") buttonText = "Female Pose 0"; else buttonText = "Empty ";

@@ -120,13 +120,12 @@ public class GUITouchScrollSave : MonoBehaviour
     /// </summary>
     public virtual void OnGUI ()
     {
-     bool overwritePoseTest = true;
      GUI.skin = optionsSkin;
      GUIStyle style = GUI.skin.GetStyle("button");
      // Button text scales with screen width, so a 1080-pixel-wide screen gives a font size of 32.
      style.fontSize = (int)(Screen.width*0.03f);
 
-     if(overwritePose == overwritePoseTest)
+     if(overwritePose)
      {
          
          // The dialog is sized from the width alone, so its proportions stay the same on any
@@ -175,7 +174,6 @@ public class GUITouchScrollSave : MonoBehaviour
     /// </summary>
     public virtual void DoWindow (int windowID)
     {
-     bool isMale = true;
         //Calculate inner list rect. Remember outer window width button and inner list width is reduced by indents
         Vector2 innerAreaSize = new Vector2(windowRect.width - listMargin.x * 2, windowRect.height - listMargin.y * 2);
         Rect innerRect = new Rect(listMargin.x, listMargin.y, innerAreaSize.x, innerAreaSize.y);
@@ -189,7 +187,7 @@ public class GUITouchScrollSave : MonoBehaviour
    
      // The male model is checked first, so when both models are active only the male slots are
      // shown. When neither is active the list is empty.
-     if(objectToMoveMale.activeSelf == isMale)
+     if(objectToMoveMale.activeSelf)
      {
          // A slot counts as filled only when its PlayerPrefs value is exactly "TRUE". A missing
          // key reads as empty.
@@ -478,7 +476,7 @@ public class GUITouchScrollSave : MonoBehaviour
                savePoseScript.SavePose("19");
 
      }
-     else if(objectToMoveFemale.activeSelf == isMale)
+     else if(objectToMoveFemale.activeSelf)
      {
          if(PlayerPrefs.GetString("FemalePoseSaved") == "TRUE")
              PoseSaved = "Female Pose 0";

@@ -17,8 +17,6 @@ public class Gesture : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         // Acts only on the first frame of a single touch, so one tap gives exactly one toggle.
         if (Input.touchCount == 1)
         {
@@ -30,14 +28,14 @@ public class Gesture : MonoBehaviour
                 {
                     // IsUp defaults to false, so the first tap enables the gesture lines and shows
                     // the on icon.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
-                        if (SkinnedMeshMaterialM.enabled == isTrue)
+                        if (SkinnedMeshMaterialM.enabled)
                         {
                             SkinnedMeshMaterialM.enabled = false;
                         }
 
-                        if (SkinnedMeshMaterialF.enabled == isTrue)
+                        if (SkinnedMeshMaterialF.enabled)
                         {
                             SkinnedMeshMaterialF.enabled = false;
                         }

@@ -16,8 +16,6 @@ public class GridGuides1 : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         if (Input.touchCount == 1)
         {
             var touch = Input.touches[0];
@@ -27,7 +25,7 @@ public class GridGuides1 : MonoBehaviour
                 if (GetComponent<GUITexture>().HitTest(touch.position))
                 {
                     // IsUp starts false, so the first tap shows the grid.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
                         GridGuide.SetActive(false);
                         cubeGuideIcon.texture = cubeGuideOffTexture;

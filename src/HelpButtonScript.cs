@@ -15,8 +15,6 @@ public class HelpButtonScript : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         // GetKey is true every frame the key is held, so this reset repeats until release; it
         // leaves the state closed either way.
         if (Input.GetKey(KeyCode.Escape))
@@ -36,7 +34,7 @@ public class HelpButtonScript : MonoBehaviour
                 if (GetComponent<GUITexture>().HitTest(touch.position))
                 {
                     // IsUp true means help is closed, so the tap opens it.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
                         MenuMaster.TurnOffMenusHelp();
                         helpmenu.enabled = true;

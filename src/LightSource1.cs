@@ -16,8 +16,6 @@ public class LightSource1 : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         // Escape is ignored during a one-finger touch here, unlike the other two light buttons, so
         // it cannot fight with a tap in the same frame.
         if (Input.GetKey(KeyCode.Escape) && Input.touchCount != 1)
@@ -38,7 +36,7 @@ public class LightSource1 : MonoBehaviour
                 if (GetComponent<GUITexture>().HitTest(touch.position))
                 {
                     // IsUp true means light 1 is not being edited, so the tap starts editing.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
                         MenuMaster.TurnOffMenusLight1();
                         lightSource1OrbitScritpt.enabled = true;

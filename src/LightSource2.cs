@@ -16,8 +16,6 @@ public class LightSource2 : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         // Held Escape resets every frame, even during a touch, so a tap made in that frame can be
         // undone at once.
         if (Input.GetKey(KeyCode.Escape))
@@ -38,7 +36,7 @@ public class LightSource2 : MonoBehaviour
                 if (GetComponent<GUITexture>().HitTest(touch.position))
                 {
                     // IsUp true means light 2 is not being edited, so the tap starts editing.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
                         MenuMaster.TurnOffMenusLight2();
                         lightSource2OrbitScritpt.enabled = true;

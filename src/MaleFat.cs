@@ -34,8 +34,6 @@ public class MaleFat : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         if (Input.touchCount == 1)
         {
             var touch = Input.touches[0];
@@ -45,7 +43,7 @@ public class MaleFat : MonoBehaviour
                 if (GetComponent<GUITexture>().HitTest(touch.position))
                 {
                     // Both checks run, so if both roots were active both would reset.
-                    if (objectToMoveMale.activeSelf == isTrue)
+                    if (objectToMoveMale.activeSelf)
                     {
                         SkinnedMeshMaleObjectDefault.enabled = true;
                         SkinnedMeshMaleObjectFat.enabled = false;
@@ -54,7 +52,7 @@ public class MaleFat : MonoBehaviour
                         SkinnedMeshMaleObjectMuscles.enabled = false;
                     }
 
-                    if (objectToMoveFemale.activeSelf == isTrue)
+                    if (objectToMoveFemale.activeSelf)
                     {
                         SkinnedMeshFemaleObjectDefault.enabled = true;
                         SkinnedMeshFemaleObjectFat.enabled = false;

@@ -38,8 +38,6 @@ public class MaleFemaleSwitch : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         if (Input.touchCount == 1)
         {
             var touch = Input.touches[0];
@@ -50,7 +48,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                 {
                     // Whichever root is active gets hidden. If the male root is inactive, the else
                     // branch runs even when the female is inactive too, and shows the male.
-                    if (objectToMoveMale.activeSelf == isTrue)
+                    if (objectToMoveMale.activeSelf)
                     {
                         // The roots are switched before the icons are chosen, but the choice reads
                         // only the renderers' enabled flags, which stay set on an inactive object.
@@ -60,7 +58,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                         // Each body-type check sets all five icons. If several renderers were
                         // enabled, the last match (Muscles checked last) wins; if none is enabled,
                         // the icons keep their old textures.
-                        if (SkinnedMeshFemaleObjectDefault.enabled == isTrue)
+                        if (SkinnedMeshFemaleObjectDefault.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOnTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -69,7 +67,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshFemaleObjectFat.enabled == isTrue)
+                        if (SkinnedMeshFemaleObjectFat.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOnTexture;
@@ -78,7 +76,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshFemaleObjectOld.enabled == isTrue)
+                        if (SkinnedMeshFemaleObjectOld.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -87,7 +85,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshFemaleObjectSkinny.enabled == isTrue)
+                        if (SkinnedMeshFemaleObjectSkinny.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -96,7 +94,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshFemaleObjectMuscles.enabled == isTrue)
+                        if (SkinnedMeshFemaleObjectMuscles.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -112,7 +110,7 @@ public class MaleFemaleSwitch : MonoBehaviour
 
                         // Same icon selection as for the female figure, here read from the male
                         // renderers.
-                        if (SkinnedMeshMaleObjectDefault.enabled == isTrue)
+                        if (SkinnedMeshMaleObjectDefault.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOnTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -121,7 +119,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshMaleObjectFat.enabled == isTrue)
+                        if (SkinnedMeshMaleObjectFat.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOnTexture;
@@ -130,7 +128,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshMaleObjectOld.enabled == isTrue)
+                        if (SkinnedMeshMaleObjectOld.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -139,7 +137,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshMaleObjectSkinny.enabled == isTrue)
+                        if (SkinnedMeshMaleObjectSkinny.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;
@@ -148,7 +146,7 @@ public class MaleFemaleSwitch : MonoBehaviour
                             cubeGuideMusclesIcon.texture = cubeGuideMuscleOffTexture;
                         }
 
-                        if (SkinnedMeshMaleObjectMuscles.enabled == isTrue)
+                        if (SkinnedMeshMaleObjectMuscles.enabled)
                         {
                             cubeGuideDefaultIcon.texture = cubeGuideDefaultOffTexture;
                             cubeGuideFatIcon.texture = cubeGuideFatOffTexture;

@@ -16,8 +16,6 @@ public class MenuUpDownScript : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         if (Input.touchCount == 1)
         {
             var touch = Input.touches[0];
@@ -28,7 +26,7 @@ public class MenuUpDownScript : MonoBehaviour
                 {
                     // IsUp defaults to false here, so the first tap calls TurnOnAllMenus; set it
                     // true in the Inspector if the menus start visible.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
                         MenuMaster.TurnOffAllMenus();
                         MenuUpDownIconGUI.texture = MenuUpTexture;

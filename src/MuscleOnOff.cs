@@ -32,8 +32,6 @@ public class MuscleOnOff : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
-
         if (Input.touchCount == 1)
         {
             var touch = Input.touches[0];
@@ -44,7 +42,7 @@ public class MuscleOnOff : MonoBehaviour
                 {
                     // Clearing mainTexture leaves the material untextured; these are shared
                     // assets, so the change shows on every renderer using them.
-                    if (IsUp == isTrue)
+                    if (IsUp)
                     {
                         // Switching off sets every mode icon to off but leaves the other scripts'
                         // IsUp flags alone, since their state is not changed.

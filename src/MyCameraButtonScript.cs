@@ -30,7 +30,6 @@ public class MyCameraButtonScript : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Back key is only honoured on the WP8 player here, and restores menus without starting a
 		// save.
 		if (Application.platform == RuntimePlatform.WP8Player && Input.GetKey(KeyCode.Escape))
@@ -45,7 +44,7 @@ public class MyCameraButtonScript : MonoBehaviour
 			Touch touch= Input.touches[0];
 			if (touch.phase == TouchPhase.Began && GetComponent<GUITexture>().HitTest(touch.position))
 			{
-				if (IsUp == flag)
+				if (IsUp)
 				{
 					MenuMaster.TurnOffMenusCamera();
 					audio.Play();

@@ -23,7 +23,6 @@ public class PerspectiveScript : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Escape is checked each frame on every platform, so holding it keeps reapplying the shown
 		// state.
 		if (Input.GetKey(KeyCode.Escape))
@@ -38,7 +37,7 @@ public class PerspectiveScript : MonoBehaviour
 			Touch touch = Input.touches[0];
 			if (touch.phase == TouchPhase.Began && GetComponent<GUITexture>().HitTest(touch.position))
 			{
-				if (IsUp == flag)
+				if (IsUp)
 				{
 					MenuMaster.TurnOffMenusPerspective();
 					perspectiveCameraScritpt.enabled = true;

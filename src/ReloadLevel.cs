@@ -394,11 +394,9 @@ public class ReloadLevel : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void ResetMyPose()
     {
-        // Comparing activeSelf with true behaves the same as testing activeSelf directly.
-        bool active = true;
         // activeSelf reads only the figure's own active flag. A figure whose own flag is on but
         // whose parent is inactive still counts as shown here and is reset.
-        if (objectToMoveMale.activeSelf == active)
+        if (objectToMoveMale.activeSelf)
         {
             // World rotations are written here, so order matters if these joints are nested.
             // Setting a parent's rotation after its child turns the child again and leaves it out
@@ -466,7 +464,7 @@ public class ReloadLevel : UnityEngine.MonoBehaviour
         }
         // The female figure is checked independently of the male one. When both are shown, one tap
         // resets both.
-        if (objectToMoveFemale.activeSelf == active)
+        if (objectToMoveFemale.activeSelf)
         {
             // This follows the same hip-outward order as the male block, for the same reason. Keep
             // the two lists matched when joints are added to either figure.

@@ -98,15 +98,11 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusLight1()
 	{
-		// Local constant compared against MyCameraOn and the saved joystick flags. Each comparison
-		// is just a test for true.
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
 		// Only hidden when MyCameraOn is true, so this stays symmetric with the matching TurnOn.
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -119,7 +115,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -171,12 +167,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusLight1()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -188,7 +182,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -216,19 +210,19 @@ public class TurnOffMenusScript : MonoBehaviour
 
 		// Only the joystick texture's saved state is checked. The Joystick component is re-enabled
 		// together with its texture, whatever the component's own state was before.
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -246,12 +240,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusLight2()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -263,7 +255,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -310,13 +302,11 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusLight2()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		// Icon order differs from the other TurnOn methods. This has no effect, because each line
 		// sets an independent flag.
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -329,7 +319,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -355,19 +345,19 @@ public class TurnOffMenusScript : MonoBehaviour
 		CubeGuideScript.enabled = true;
 		BasicLifeDrawingCScript.enabled = true;
 
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -383,12 +373,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusLight3()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -400,7 +388,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceTwoIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -447,12 +435,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusLight3()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -464,7 +450,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceTwoIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -490,19 +476,19 @@ public class TurnOffMenusScript : MonoBehaviour
 		CubeGuideScript.enabled = true;
 		BasicLifeDrawingCScript.enabled = true;
 
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -520,11 +506,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	public virtual void TurnOffAllMenus()
 	{
 		// Used only for the MyCameraOn test below.
-		bool myCameraOn = true;
 
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -537,7 +522,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -572,11 +557,9 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnAllMenus()
 	{
-		bool myCameraOn = true;
-
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -589,7 +572,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -623,12 +606,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusSave()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -640,7 +621,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -687,12 +668,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusSave()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -704,7 +683,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -730,19 +709,19 @@ public class TurnOffMenusScript : MonoBehaviour
 		CubeGuideScript.enabled = true;
 		BasicLifeDrawingCScript.enabled = true;
 
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -758,12 +737,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusLoad()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -775,7 +752,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -822,12 +799,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusLoad()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -839,7 +814,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -865,19 +840,19 @@ public class TurnOffMenusScript : MonoBehaviour
 		CubeGuideScript.enabled = true;
 		BasicLifeDrawingCScript.enabled = true;
 
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -892,12 +867,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusHelp()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -909,7 +882,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		PerspectiveMenuIconScript.enabled = false;
@@ -956,12 +929,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusHelp()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -973,7 +944,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -999,19 +970,19 @@ public class TurnOffMenusScript : MonoBehaviour
 		CubeGuideScript.enabled = true;
 		BasicLifeDrawingCScript.enabled = true;
 
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -1028,12 +999,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusCamera()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		PerspectiveMenuIconGUI.enabled = false;
@@ -1092,12 +1061,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusCamera()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -1110,7 +1077,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -1137,19 +1104,19 @@ public class TurnOffMenusScript : MonoBehaviour
 		CubeGuideScript.enabled = true;
 		BasicLifeDrawingCScript.enabled = true;
 
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;
@@ -1164,12 +1131,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOffMenusPerspective()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = false;
 		BullsEyeIconGUI.enabled = false;
 		MaleAndFemaleIconGUI.enabled = false;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = false;
 		GridGuideMenuIconGUI.enabled = false;
 		HelpMenuIconGUI.enabled = false;
@@ -1181,7 +1146,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = false;
 		MuscleIcon.enabled = false;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = false;
 		GridGuideMenuIconScript.enabled = false;
 		HelpMenuIconScript.enabled = false;
@@ -1228,12 +1193,10 @@ public class TurnOffMenusScript : MonoBehaviour
 	/// </summary>
 	public virtual void TurnOnMenusPerspective()
 	{
-		bool myCameraOn = true;
-
 		SelectBodyPart.enabled = true;
 		BullsEyeIconGUI.enabled = true;
 		MaleAndFemaleIconGUI.enabled = true;
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			CameraMenuIconGUI.enabled = true;
 		GridGuideMenuIconGUI.enabled = true;
 		PerspectiveMenuIconGUI.enabled = true;
@@ -1246,7 +1209,7 @@ public class TurnOffMenusScript : MonoBehaviour
 		LightSourceThreeIconGUI.enabled = true;
 		MuscleIcon.enabled = true;
 
-		if (MyCameraOn == myCameraOn)
+		if (MyCameraOn)
 			MyCameraMenuIconScript.enabled = true;
 		GridGuideMenuIconScript.enabled = true;
 		PerspectiveMenuIconScript.enabled = true;
@@ -1275,19 +1238,19 @@ public class TurnOffMenusScript : MonoBehaviour
 
 		// Each joystick is restored independently. For example, if only UpAndDownJoyGUI was
 		// enabled at TurnOff, only that pair comes back, and the other two stay hidden.
-		if (LeftAndRightJoyGUIState == myCameraOn)
+		if (LeftAndRightJoyGUIState)
 		{
 			LeftAndRightJoyGUI.enabled = true;
 			LeftAndRightJoy.enabled = true;
 		}
 
-		if (UpAndDownJoyGUIState == myCameraOn)
+		if (UpAndDownJoyGUIState)
 		{
 			UpAndDownJoyGUI.enabled = true;
 			UpAndDownJoy.enabled = true;
 		}
 
-		if (TwistLeftAndRightJoyGUIState == myCameraOn)
+		if (TwistLeftAndRightJoyGUIState)
 		{
 			TwistLeftAndRightJoyGUI.enabled = true;
 			TwistLeftAndRightJoy.enabled = true;

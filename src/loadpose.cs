@@ -220,15 +220,12 @@ public partial class loadpose : MonoBehaviour {
 	/// figures get it if both are active, and neither does if both are inactive.
 	/// </summary>
 	public virtual void LoadPose ( string poseNumber  ) {
-		// This is compared against activeSelf on both figures, so it only means "active". It does
-		// not choose between male and female.
-		bool tempIsMale = true;
 		// Runs before either load so the saved pose is applied over a reset figure rather than
 		// over the current one.
 		loadMyPoseScript.ResetMyPose();
 		// activeSelf reflects only this object's own flag. A figure under an inactive parent still
 		// counts as active here.
-		if ( objectToMoveMale.activeSelf == tempIsMale ) LoadMale(poseNumber);
-		if ( objectToMoveFemale.activeSelf == tempIsMale ) LoadFemale(poseNumber);
+		if ( objectToMoveMale.activeSelf ) LoadMale(poseNumber);
+		if ( objectToMoveFemale.activeSelf ) LoadFemale(poseNumber);
 	}
 }
