@@ -28,8 +28,8 @@ public class CameraFPS : MonoBehaviour
 
     public virtual void Start()
     {
-        thisTransform = (Transform)GetComponent(typeof(Transform));
-        character = (CharacterController)GetComponent(typeof(CharacterController));
+        thisTransform = GetComponent<Transform>();
+        character = GetComponent<CharacterController>();
     }
 
     public virtual void OnEndGame()

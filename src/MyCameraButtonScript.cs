@@ -20,12 +20,12 @@ public class MyCameraButtonScript : MonoBehaviour
 	public virtual void Start()
 	{
 		// The handler is added on Start and removed in OnDestroy.
-		ScreenshotManager.ScreenshotFinishedSaving += new Action<string>(ScreenshotSaved);
+		ScreenshotManager.ScreenshotFinishedSaving += ScreenshotSaved;
 	}
 
 	public virtual void OnDestroy()
 	{
-		ScreenshotManager.ScreenshotFinishedSaving -= new Action<string>(ScreenshotSaved);
+		ScreenshotManager.ScreenshotFinishedSaving -= ScreenshotSaved;
 	}
 
 	public virtual void Update()

@@ -103,13 +103,13 @@ public class WhatToMove : MonoBehaviour
 	{
 		// Both width and height scale by Screen.width, so 0.1/0.1 icons stay square on any aspect
 		// ratio; e.g. on a 1080-wide screen each becomes 108x108 pixels.
-		Rect widthInset = icon.guiTexture.pixelInset;
-		widthInset.width = (float)Screen.width * widthScale;
-		icon.guiTexture.pixelInset = widthInset;
+		Rect widthInset = icon.pixelInset;
+		widthInset.width = Screen.width * widthScale;
+		icon.pixelInset = widthInset;
 		// The inset is read back after the width write, so the height change keeps the new width
 		// instead of restoring the old one.
-		Rect heightInset = icon.guiTexture.pixelInset;
-		heightInset.height = (float)Screen.width * heightScale;
-		icon.guiTexture.pixelInset = heightInset;
+		Rect heightInset = icon.pixelInset;
+		heightInset.height = Screen.width * heightScale;
+		icon.pixelInset = heightInset;
 	}
 }

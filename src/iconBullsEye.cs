@@ -10,7 +10,7 @@ public class iconBullsEye : MonoBehaviour
 		if (Input.touchCount == 1)
 		{
 			Touch touch = Input.touches[0];
-			if (touch.phase == TouchPhase.Began && base.guiTexture.HitTest(touch.position))
+			if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 			{
 				Camera.main.gameObject.SendMessage("ApplyDamage", true);
 			}
