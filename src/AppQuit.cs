@@ -33,8 +33,8 @@ public class AppQuit : MonoBehaviour {
         style.fontSize = (int)(Screen.width*0.03f);
 
         // The window title font is scaled as well, so the dialog title matches the buttons.
-        GUIStyle styleButton = GUI.skin.GetStyle("window");
-        styleButton.fontSize = (int)(Screen.width*0.03f);
+        GUIStyle styleWindow = GUI.skin.GetStyle("window");
+        styleWindow.fontSize = (int)(Screen.width*0.03f);
 
         if(overwritePose)
         {

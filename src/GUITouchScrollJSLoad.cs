@@ -114,25 +114,25 @@ public void DoWindow (int windowID) {
         if (rowRect.yMax >= scrollPosition.y && rowRect.yMin <= scrollPosition.y + scrollRect.height) {
         bool selectNow = false;
       	string strName = "";
-      	string theString = "";
+      	string slotSuffix = "";
       	// The key suffix follows the LoadPose argument: slot 0 reads "MalePoseSaved" and slot 3
       	// reads "MalePoseSaved3".
       	if(i == 0)
-      		theString = "";
+      		slotSuffix = "";
       	else
-      		theString = i.ToString(); 
+      		slotSuffix = i.ToString(); 
       	
       	// If neither figure object is active, the label stays blank.
       	if (objectToMoveMale.activeSelf)
       	{
-      		if (PlayerPrefs.GetString("MalePoseSaved" + theString) == "TRUE")
+      		if (PlayerPrefs.GetString("MalePoseSaved" + slotSuffix) == "TRUE")
       			strName = "Male Pose " + i;
       		else
       			strName = "Empty " + i;
       	}
       	else if(objectToMoveFemale.activeSelf)
       	{
-      		if (PlayerPrefs.GetString("FemalePoseSaved" + theString) == "TRUE")
+      		if (PlayerPrefs.GetString("FemalePoseSaved" + slotSuffix) == "TRUE")
       			strName = "Female Pose " + i;
       		else
       			strName = "Empty " + i;

@@ -199,23 +199,23 @@ public void DoWindow (int windowID) {
         if (rowRect.yMax >= scrollPosition.y && rowRect.yMin <= scrollPosition.y + scrollRect.height) {
         bool selectNow = false;
       	string strName = "";
-      	string theString = "";
+      	string slotSuffix = "";
       	
       	if(i == 0)
-      		theString = "";
+      		slotSuffix = "";
       	else
-      		theString = i.ToString();
+      		slotSuffix = i.ToString();
       	
       	if (objectToMoveMale.activeSelf)
       	{
-      		if (PlayerPrefs.GetString("MalePoseSaved" + theString) == "TRUE")
+      		if (PlayerPrefs.GetString("MalePoseSaved" + slotSuffix) == "TRUE")
       			strName = "Male Pose " + i;
       		else
       			strName = "Empty " + i;
       	}
       	else
       	{
-      		if (PlayerPrefs.GetString("FemalePoseSaved" + theString) == "TRUE")
+      		if (PlayerPrefs.GetString("FemalePoseSaved" + slotSuffix) == "TRUE")
       			strName = "Female Pose " + i;
       		else
       			strName = "Empty " + i;

@@ -9,7 +9,7 @@ public class TouchOrbit2 : MonoBehaviour
   /// <summary>
   /// Starts as a value matching no part name, so OnGUI changes nothing until the first pick.
   /// </summary>
-  private String @string = "Select Body Part";
+  private String pickedPartName = "Select Body Part";
   public Joystick LeftAndRightJoy;
   public Joystick UpAndDownJoy;
   public Joystick TwistLeftAndRightJoy;
@@ -620,11 +620,6 @@ public class TouchOrbit2 : MonoBehaviour
 
           touch1 = Input.GetTouch(0);
 
-          float posX;
-          float posY;
-          posX = Input.GetTouch (0).position.x;
-          posY = Input.GetTouch (0).position.y;
-          
           RaycastHit hit;
 
           // Taps in the left 17% of the screen never pick a body part. This strip is wider than
@@ -634,16 +629,16 @@ public class TouchOrbit2 : MonoBehaviour
           }
           else
           {
-          Vector3 p = new Vector3(posX, posY, 0);
+          Vector3 p = touch1.position;
 
             Ray ray = Camera.main.ScreenPointToRay(p);
             if (Physics.Raycast(ray, out hit, Mathf.Infinity))
             {
 
-                // The name of the hit rigidbody's object drives everything else. @string picks the
-                // icon and joystick layout in OnGUI, and objectToMoveName picks the joint branch
-                // in Update. Female parts carry an F suffix, for example "Hand_LF".
-                @string = hit.rigidbody.gameObject.name;
+                // The name of the hit rigidbody's object drives everything else. pickedPartName
+                // picks the icon and joystick layout in OnGUI, and objectToMoveName picks the joint
+                // branch in Update. Female parts carry an F suffix, for example "Hand_LF".
+                pickedPartName = hit.rigidbody.gameObject.name;
                 objectToMove = hit.rigidbody.gameObject;
                 objectToMoveName = hit.rigidbody.gameObject.name;
             }
@@ -730,7 +725,7 @@ public class TouchOrbit2 : MonoBehaviour
   void OnGUI()
   {
     // The hip hides the left/right stick. Only up/down and twist apply to it.
-    if (@string == "Hip" || @string == "HipF")
+    if (pickedPartName == "Hip" || pickedPartName == "HipF")
     {
 
         SelectBodyPart.texture = HipBodyPartIcon;
@@ -743,7 +738,7 @@ public class TouchOrbit2 : MonoBehaviour
         TwistLeftAndRightJoy.enabled = true;
     }
 
-    if (@string == "UpperLegLower_R" || @string == "UpperLegLower_RF")
+    if (pickedPartName == "UpperLegLower_R" || pickedPartName == "UpperLegLower_RF")
     {
       SelectBodyPart.texture = RightUpperLegBodyPartIcon;        
         LeftAndRightJoyGUI.enabled = true;
@@ -756,7 +751,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     // Lower legs, toes, abs and lower arms show only the up/down stick. This matches the Update
     // branches, where only up/down moves them.
-    if (@string == "LowerLeg_R" || @string == "LowerLeg_RF")
+    if (pickedPartName == "LowerLeg_R" || pickedPartName == "LowerLeg_RF")
     {
       SelectBodyPart.texture = RightLowerLegBodyPartIcon;        
         LeftAndRightJoyGUI.enabled = false;
@@ -767,7 +762,7 @@ public class TouchOrbit2 : MonoBehaviour
         TwistLeftAndRightJoy.enabled = false;
     }
 
-    if (@string == "Foot_R" || @string == "Foot_RF")
+    if (pickedPartName == "Foot_R" || pickedPartName == "Foot_RF")
     {
       SelectBodyPart.texture = RightFootBodyPartIcon;        
         LeftAndRightJoyGUI.enabled = true;
@@ -779,7 +774,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Toe_R" || @string == "Toe_RF")
+    if (pickedPartName == "Toe_R" || pickedPartName == "Toe_RF")
     {
       SelectBodyPart.texture = RightBallFootBodyPartIcon;
         LeftAndRightJoyGUI.enabled = false;
@@ -791,7 +786,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "UpperLegLower_L" || @string == "UpperLegLower_LF")
+    if (pickedPartName == "UpperLegLower_L" || pickedPartName == "UpperLegLower_LF")
     {
       SelectBodyPart.texture = LeftUpperLegBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -803,7 +798,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "LowerLeg_L" || @string == "LowerLeg_LF")
+    if (pickedPartName == "LowerLeg_L" || pickedPartName == "LowerLeg_LF")
     {
       SelectBodyPart.texture = LeftLowerLegBodyPartIcon;
         LeftAndRightJoyGUI.enabled = false;
@@ -814,7 +809,7 @@ public class TouchOrbit2 : MonoBehaviour
         TwistLeftAndRightJoy.enabled = false;
     }
 
-    if (@string == "Foot_L" || @string == "Foot_LF")
+    if (pickedPartName == "Foot_L" || pickedPartName == "Foot_LF")
     {
       SelectBodyPart.texture = LeftFootBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -826,7 +821,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Toe_L" || @string == "Toe_LF")
+    if (pickedPartName == "Toe_L" || pickedPartName == "Toe_LF")
     {
       SelectBodyPart.texture = LeftBallFootBodyPartIcon;
         LeftAndRightJoyGUI.enabled = false;
@@ -838,7 +833,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Abs" || @string == "AbsF")
+    if (pickedPartName == "Abs" || pickedPartName == "AbsF")
     {
       SelectBodyPart.texture = AbsBodyPartIcon;
         LeftAndRightJoyGUI.enabled = false;
@@ -850,7 +845,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "AbsUpper" || @string == "AbsUpperF")
+    if (pickedPartName == "AbsUpper" || pickedPartName == "AbsUpperF")
     {
       SelectBodyPart.texture = ChestBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -862,7 +857,7 @@ public class TouchOrbit2 : MonoBehaviour
     }
 
     // Collars hide the twist stick. The twist branch has no collar case.
-    if (@string == "Collar_L" || @string == "Collar_LF")
+    if (pickedPartName == "Collar_L" || pickedPartName == "Collar_LF")
     {
       SelectBodyPart.texture = LeftCollarBodyPartIcon;        
         LeftAndRightJoyGUI.enabled = true;
@@ -873,7 +868,7 @@ public class TouchOrbit2 : MonoBehaviour
         TwistLeftAndRightJoy.enabled = false;
     }
 
-    if (@string == "UpperArm_L" || @string == "UpperArm_LF")
+    if (pickedPartName == "UpperArm_L" || pickedPartName == "UpperArm_LF")
     {
       SelectBodyPart.texture = LeftUpperArmBodyPartIcon;        
         LeftAndRightJoyGUI.enabled = true;
@@ -885,7 +880,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "LowerArm_L" || @string == "LowerArm_LF")
+    if (pickedPartName == "LowerArm_L" || pickedPartName == "LowerArm_LF")
     {
       SelectBodyPart.texture = LeftLowerArmBodyPartIcon;
         LeftAndRightJoyGUI.enabled = false;
@@ -897,7 +892,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Hand_L" || @string == "Hand_LF")
+    if (pickedPartName == "Hand_L" || pickedPartName == "Hand_LF")
     {
       SelectBodyPart.texture = LeftHandBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -909,7 +904,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandIndex1_L" || @string == "HandIndex1_LF")
+    if (pickedPartName == "HandIndex1_L" || pickedPartName == "HandIndex1_LF")
     {
       SelectBodyPart.texture = LeftFingerIndexBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -921,7 +916,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandMiddle1_L" || @string == "HandMiddle1_LF")
+    if (pickedPartName == "HandMiddle1_L" || pickedPartName == "HandMiddle1_LF")
     {
       SelectBodyPart.texture = LeftFingerMiddleBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -933,7 +928,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandRing1_L" || @string == "HandRing1_LF")
+    if (pickedPartName == "HandRing1_L" || pickedPartName == "HandRing1_LF")
     {
       SelectBodyPart.texture = LeftFingerRingBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -945,7 +940,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandPinky1_L" || @string == "HandPinky1_LF")
+    if (pickedPartName == "HandPinky1_L" || pickedPartName == "HandPinky1_LF")
     {
       SelectBodyPart.texture = LeftFingerPinkyBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -957,7 +952,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandThumb1_L" || @string == "HandThumb1_LF")
+    if (pickedPartName == "HandThumb1_L" || pickedPartName == "HandThumb1_LF")
     {
       SelectBodyPart.texture = LeftFingerThumbBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -969,7 +964,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Collar_R" || @string == "Collar_RF")
+    if (pickedPartName == "Collar_R" || pickedPartName == "Collar_RF")
     {
       SelectBodyPart.texture = RightCollarBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -980,7 +975,7 @@ public class TouchOrbit2 : MonoBehaviour
         TwistLeftAndRightJoy.enabled = false;
     }
 
-    if (@string == "UpperArm_R" || @string == "UpperArm_RF")
+    if (pickedPartName == "UpperArm_R" || pickedPartName == "UpperArm_RF")
     {
       SelectBodyPart.texture = RightUpperArmdBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -992,7 +987,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "LowerArm_R" || @string == "LowerArm_RF")
+    if (pickedPartName == "LowerArm_R" || pickedPartName == "LowerArm_RF")
     {
       SelectBodyPart.texture = RightLowerArmBodyPartIcon;
         LeftAndRightJoyGUI.enabled = false;
@@ -1004,7 +999,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Hand_R" || @string == "Hand_RF")
+    if (pickedPartName == "Hand_R" || pickedPartName == "Hand_RF")
     {
       SelectBodyPart.texture = RightHandBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1016,7 +1011,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandIndex1_R" || @string == "HandIndex1_RF")
+    if (pickedPartName == "HandIndex1_R" || pickedPartName == "HandIndex1_RF")
     {
       SelectBodyPart.texture = RightFingerIndexBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1028,7 +1023,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandMiddle1_R" || @string == "HandMiddle1_RF")
+    if (pickedPartName == "HandMiddle1_R" || pickedPartName == "HandMiddle1_RF")
     {
       SelectBodyPart.texture = RightFingerMiddleBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1040,7 +1035,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandRing1_R" || @string == "HandRing1_RF")
+    if (pickedPartName == "HandRing1_R" || pickedPartName == "HandRing1_RF")
     {
       SelectBodyPart.texture = RightFingerRingBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1052,7 +1047,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "HandPinky1_R" || @string == "HandPinky1_RF")
+    if (pickedPartName == "HandPinky1_R" || pickedPartName == "HandPinky1_RF")
     {
       SelectBodyPart.texture = RightFingerPinkyBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1063,7 +1058,7 @@ public class TouchOrbit2 : MonoBehaviour
         TwistLeftAndRightJoy.enabled = true;
     }
 
-    if (@string == "HandThumb1_R" || @string == "HandThumb1_RF")
+    if (pickedPartName == "HandThumb1_R" || pickedPartName == "HandThumb1_RF")
     {
       SelectBodyPart.texture = RightFingerThumbBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1075,7 +1070,7 @@ public class TouchOrbit2 : MonoBehaviour
 
     }
 
-    if (@string == "Neck" || @string == "NeckF")
+    if (pickedPartName == "Neck" || pickedPartName == "NeckF")
     {
       SelectBodyPart.texture = NeckBodyPartIcon;
         LeftAndRightJoyGUI.enabled = true;
@@ -1087,7 +1082,7 @@ public class TouchOrbit2 : MonoBehaviour
     }
 
     // Head shows all three sticks, like the neck and upper chest.
-    if (@string == "Head" || @string == "HeadF")
+    if (pickedPartName == "Head" || pickedPartName == "HeadF")
     {
       SelectBodyPart.texture = HeadBodyPartIcon;
       LeftAndRightJoyGUI.enabled = true;
