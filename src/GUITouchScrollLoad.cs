@@ -39,8 +39,7 @@ public class GUITouchScrollLoad : MonoBehaviour {
 			// Any touch count other than one clears the selection.
 			selected = -1;
 			if (scrollVelocity != 0){
-				float t = 0;
-				t = Time.time;
+				float t = Time.time;
 				t -= timeTouchPhaseEnded;
 				t /= inertiaDuration;
 				// Mathf.Lerp clamps t to 0..1, so the carried speed falls linearly from
