@@ -234,19 +234,11 @@ public partial class loadpose : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Writes x, y, z, then w into one local copy, so the transform's normalisation of each partial
-	/// assignment never feeds the next component. All four values are divided by the same divisor.
+	/// Sets all four components in one write, so the transform's normalisation sees the whole saved
+	/// rotation. All four values are divided by the same divisor.
 	/// </summary>
 	private void SetRotation( Transform target, string keyX, string keyY, string keyZ, string keyW, float divisor ){
-		Quaternion rotation = target.rotation;
-		rotation.x = LoadFloat(keyX) / divisor;
-		target.rotation = rotation;
-		rotation.y = LoadFloat(keyY) / divisor;
-		target.rotation = rotation;
-		rotation.z = LoadFloat(keyZ) / divisor;
-		target.rotation = rotation;
-		rotation.w = LoadFloat(keyW) / divisor;
-		target.rotation = rotation;
+		target.rotation = new Quaternion(LoadFloat(keyX) / divisor, LoadFloat(keyY) / divisor, LoadFloat(keyZ) / divisor, LoadFloat(keyW) / divisor);
 	}
 
 	/// <summary>
