@@ -380,9 +380,8 @@ public class TouchOrbit : MonoBehaviour
                     // or limited, so y can pass straight over the poles.
                     Quaternion rotation = Quaternion.Euler(y, x, 0);
                     // The camera sits distance units behind the rotated origin, 0.11 below the
-                    // line of sight, so it always faces a point near the world origin. Adding a
-                    // zero vector leaves the result unchanged.
-                    Vector3 position = (rotation * new Vector3(0, -0.11f, -distance)) + new Vector3(0, 0, 0);
+                    // line of sight, so it always faces a point near the world origin.
+                    Vector3 position = rotation * new Vector3(0, -0.11f, -distance);
                     transform.rotation = rotation;
                     transform.position = position;
                     // IsOrbiting is cleared only when a lone finger lifts. Lifting from a pinch

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 [System.Serializable]
 public class TouchOrbit2 : MonoBehaviour
@@ -629,9 +628,7 @@ public class TouchOrbit2 : MonoBehaviour
           }
           else
           {
-          Vector3 p = touch1.position;
-
-            Ray ray = Camera.main.ScreenPointToRay(p);
+            Ray ray = Camera.main.ScreenPointToRay(touch1.position);
             if (Physics.Raycast(ray, out hit, Mathf.Infinity))
             {
 
@@ -697,7 +694,7 @@ public class TouchOrbit2 : MonoBehaviour
       // -distance) is turned by that rotation around the world origin. For example, with x=90,
       // y=0, xa=ya=0 and distance=6.7, the camera lands at (-6.7, 0, 0) looking toward the origin.
       Quaternion rotation = Quaternion.Euler(y, x, 0);
-      Vector3 position = rotation * new Vector3(-xa, ya, -distance) + new Vector3(0, 0, 0);
+      Vector3 position = rotation * new Vector3(-xa, ya, -distance);
 
       // touch1 is a field, so it keeps the last touch stored in any frame, even when no finger is
       // down now. While that touch lies in the left 15% of the screen, this frame writes neither
