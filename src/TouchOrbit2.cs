@@ -599,8 +599,7 @@ public class TouchOrbit2 : MonoBehaviour
           touch1 = Input.GetTouch(0);
           // Drags starting in the leftmost 70 pixels do not orbit. The touch is still stored in
           // touch1 and so still affects the check before the camera is written.
-          if (touch1.position.x <= 70) {}
-          else
+          if (touch1.position.x > 70)
           {
             // One-finger orbit. A 10-pixel horizontal drag with xSpeed 25 adds 10 * 25 * 0.02 = 5
             // degrees of yaw. A vertical drag is subtracted, so dragging up lowers the pitch.
@@ -623,10 +622,7 @@ public class TouchOrbit2 : MonoBehaviour
 
           // Taps in the left 17% of the screen never pick a body part. This strip is wider than
           // the 15% strip that blocks camera writes.
-          if (touch1.position.x <= Screen.width *.17f)
-          {
-          }
-          else
+          if (touch1.position.x > Screen.width *.17f)
           {
             Ray ray = Camera.main.ScreenPointToRay(touch1.position);
             if (Physics.Raycast(ray, out hit, Mathf.Infinity))
@@ -699,10 +695,7 @@ public class TouchOrbit2 : MonoBehaviour
       // touch1 is a field, so it keeps the last touch stored in any frame, even when no finger is
       // down now. While that touch lies in the left 15% of the screen, this frame writes neither
       // the camera nor the light. Any earlier pose stays as it was.
-      if (touch1.position.x <= Screen.width * .15f)
-      {
-      }
-      else
+      if (touch1.position.x > Screen.width * .15f)
       {
         transform.rotation = rotation;
         transform.position = position;
